@@ -1,0 +1,6 @@
+namespace Melteria.Masterdata;
+
+public static class MasterdataRemoteServiceConstants
+{
+    public const string RemoteServiceName = "Masterdata";
+}
